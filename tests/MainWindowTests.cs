@@ -17,7 +17,7 @@ namespace AR5700CS.Tests
                 session.Click(session.Main, "BtnOpenPort");
                 session.Click(banks, "BtnSC0");
                 Assert.Equal(new[] { "ERROR: COM-PORT NOT ACTIVE !!!" }, session.Boxes);
-                Assert.Equal(2, session.Commands(3).Length);
+                Assert.Equal(2, session.Commands(0).Length);
             }
         }
 
@@ -46,7 +46,7 @@ namespace AR5700CS.Tests
                     session.Click(search, button);
                 Assert.Equal(7, session.Boxes.Count);
                 Assert.All(session.Boxes, box => Assert.Equal("ERROR: COM-PORT NOT ACTIVE !!!", box));
-                Assert.Empty(session.Commands(1));
+                Assert.Empty(session.Commands(0));
             }
         }
     }

@@ -23,6 +23,7 @@ namespace AR5700CS.Tests
         public void Dispose()
         {
             session.Dispose();
+            Directory.Delete(folder, true);
         }
 
         TextBox Label(int bank)

@@ -61,6 +61,7 @@ namespace AR5700CS.Tests
                         var text = box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
                         Boxes.Add(box.Text + ": " + text.GetValue(box));
                         box.DialogResult = answer;
+                        timer.Stop();
                     }
                 };
                 timer.Start();

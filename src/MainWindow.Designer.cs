@@ -90,7 +90,7 @@ namespace AR5700CS
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
             this.MaximizeBox = false;
             this.Name = "MainWindow";
-            this.Text = "AOR AR-5700D Control Software v1.3";
+            this.Text = "AR5700CS";
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -18,8 +18,8 @@ namespace AR5700CS
         {
             InitializeComponent();
             this.Icon = Properties.Resources.AORm1;
-            // Without the control box the window can only be closed through btnClose, which also
-            // detaches the DataReceived handler.
+            // Without the control box the window is closed through btnClose or Alt+F4; both end
+            // in Form3_FormClosing, which detaches the DataReceived handler.
             this.ControlBox = false;
         }
         /// <summary>
@@ -31,9 +31,8 @@ namespace AR5700CS
             myPort = port;
         }
         /// <summary>
-        /// Subscribes this form to the main window's relayed serial data. btnClose_Click removes
-        /// the same handler. The control box is hidden in the constructor, so that button is the
-        /// form's own way out.
+        /// Subscribes this form to the main window's relayed serial data. Form3_FormClosing removes
+        /// the same handler, however the form is closed.
         /// </summary>
         public void setCallingForm(MainWindow callingForm)
         {
@@ -493,20 +492,17 @@ namespace AR5700CS
                 myPort.WriteLine("SR39");
                 byte[] newline2 = { 0x0d };
                 this.WriteAndShow(newline2, 0, newline2.Length);
-                // Bank 38 is the last one that requests another bank, so EX is sent here, after
-                // the SR39 request.
-                myPort.WriteLine("EX");
-                byte[] enter2 = { 0x0d };
-                this.WriteAndShow(enter2, 0, enter2.Length);
             }
-            // The last bank requests nothing further; the EX was already sent in the bank 38
-            // branch.
+            // The last bank requests nothing further and ends the relay with EX.
             if ((driveReport.IndexOf("SR39") != -1) && ((driveReport.Length - driveReport.IndexOf("SR39") - 1) >= 73))
             {
                 dataVFO = driveReport.Substring(driveReport.IndexOf("SR39"), 73);
                 TextS39.Text = dataVFO;
                 TextS39.Text = TextS39.Text.Remove(0, 61);
                 Console.WriteLine("TEXT do pole - " + TextS39.Text);
+                myPort.WriteLine("EX");
+                byte[] enter2 = { 0x0d };
+                this.WriteAndShow(enter2, 0, enter2.Length);
             }
             ///extra empty string correction 
             if ((driveReport.IndexOf("SR00 ---") != -1) && ((driveReport.Length - driveReport.IndexOf("SR00 ---") - 1) >= 8))
@@ -885,7 +881,7 @@ namespace AR5700CS
                 byte[] newline2 = { 0x0d };
                 this.WriteAndShow(newline2, 0, newline2.Length);
                 // EX is sent at once, right after the first request, and again from ShowData when
-                // bank 38 has been answered.
+                // bank 39 has been answered.
                 myPort.WriteLine("EX");
                 byte[] enter2 = { 0x0d };
                 this.WriteAndShow(enter2, 0, enter2.Length);
@@ -897,7 +893,7 @@ namespace AR5700CS
      
         private void Form3_FormClosing(object sender, FormClosingEventArgs e)
         {
-            
+            this.callingForm.DataReceived -= new EventHandler<DataReceivedEventArgs>(serialPort1_DataReceived);
         }
 
         /// <summary>
@@ -1702,8 +1698,8 @@ namespace AR5700CS
         private void btnClose_Click(object sender, EventArgs e)
         {
             // A new delegate for the same method on this instance matches the one added in
-            // setCallingForm, so this removes that subscription. Without it the main window would
-            // keep calling Invoke on this form after it is closed.
+            // setCallingForm, so this removes that subscription. Close then runs Form3_FormClosing,
+            // whose removal finds nothing left to remove.
             this.callingForm.DataReceived -= new EventHandler<DataReceivedEventArgs>(serialPort1_DataReceived);
             this.Close();
         }

@@ -74,6 +74,8 @@ namespace AR5700CS.Tests
             Form3 closed = session.Open<Form3>("BtnSearchBanks");
             TextBox[] closedNames = NameBoxes(closed);
             session.Click(closed, "btnClose");
+            // Alt+F4 closes a window without its CLOSE button.
+            session.Open<Form3>("BtnSearchBanks").Close();
             session.Click(banks, "button83");
             Assert.Equal(42, session.Commands(42).Length);
             Assert.Equal("FM BROADCAST", NameBoxes(banks)[0].Text);

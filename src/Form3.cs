@@ -887,7 +887,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
      
@@ -916,7 +916,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
         private void BtnS01_Click(object sender, EventArgs e)
@@ -934,7 +934,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
         private void BtnS02_Click(object sender, EventArgs e)
         {
@@ -951,7 +951,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
         /// <summary>
@@ -973,7 +973,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
         private void button65_Click(object sender, EventArgs e)
@@ -991,7 +991,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
         private void button64_Click(object sender, EventArgs e)
@@ -1009,7 +1009,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
         private void button63_Click(object sender, EventArgs e)
@@ -1027,7 +1027,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
         private void button62_Click(object sender, EventArgs e)
@@ -1045,7 +1045,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
         private void button61_Click(object sender, EventArgs e)
         {
@@ -1062,7 +1062,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
 
@@ -1081,7 +1081,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
         private void button59_Click(object sender, EventArgs e)
@@ -1099,7 +1099,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
         private void button58_Click(object sender, EventArgs e)
@@ -1117,7 +1117,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
         
         private void button57_Click(object sender, EventArgs e)
@@ -1135,7 +1135,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
         private void button56_Click(object sender, EventArgs e)
@@ -1153,7 +1153,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
         private void button55_Click(object sender, EventArgs e)
@@ -1171,7 +1171,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
         private void button54_Click(object sender, EventArgs e)
@@ -1189,7 +1189,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
         private void button53_Click(object sender, EventArgs e)
@@ -1207,7 +1207,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
         private void button52_Click(object sender, EventArgs e)
@@ -1225,7 +1225,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
         private void button51_Click(object sender, EventArgs e)
@@ -1243,7 +1243,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
         private void button50_Click(object sender, EventArgs e)
@@ -1261,7 +1261,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
         private void button49_Click(object sender, EventArgs e)
@@ -1279,7 +1279,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
         private void button48_Click(object sender, EventArgs e)
@@ -1297,7 +1297,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
         private void button47_Click(object sender, EventArgs e)
@@ -1315,7 +1315,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
         private void button46_Click(object sender, EventArgs e)
@@ -1333,7 +1333,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
         private void button45_Click(object sender, EventArgs e)
@@ -1351,7 +1351,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
         private void button44_Click(object sender, EventArgs e)
@@ -1369,7 +1369,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
         private void button43_Click(object sender, EventArgs e)
@@ -1387,7 +1387,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
         private void button42_Click(object sender, EventArgs e)
@@ -1405,7 +1405,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
         private void button41_Click(object sender, EventArgs e)
@@ -1423,7 +1423,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
         private void button40_Click(object sender, EventArgs e)
@@ -1441,7 +1441,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
         private void button39_Click(object sender, EventArgs e)
@@ -1459,7 +1459,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
         private void button76_Click(object sender, EventArgs e)
@@ -1477,7 +1477,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
         private void button75_Click(object sender, EventArgs e)
@@ -1495,7 +1495,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
         private void button74_Click(object sender, EventArgs e)
@@ -1513,7 +1513,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
         private void button73_Click(object sender, EventArgs e)
@@ -1531,7 +1531,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
         private void button72_Click(object sender, EventArgs e)
@@ -1549,7 +1549,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
         private void button71_Click(object sender, EventArgs e)
@@ -1567,7 +1567,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
         private void button70_Click(object sender, EventArgs e)
@@ -1585,7 +1585,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
         private void button69_Click(object sender, EventArgs e)
@@ -1603,7 +1603,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
         private void button77_Click(object sender, EventArgs e)
@@ -1621,7 +1621,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
 
@@ -1670,7 +1670,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
         /// <summary>
@@ -1692,7 +1692,7 @@ namespace AR5700CS
                 this.WriteAndShow(enter2, 0, enter2.Length);
             }
             else
-            { MessageBox.Show((Form)null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); ; }
+            { MessageBox.Show(null, "COM-PORT NOT ACTIVE !!!", "ERROR", MessageBoxButtons.OK); }
         }
 
         private void btnClose_Click(object sender, EventArgs e)
